@@ -1,0 +1,9 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace Ixtetor.Galralin.Batching.EntityBatches;
+
+public class GetImportEntityBatchRowsFileInput
+{
+    [Required]
+    public string Token { get; set; }
+}
