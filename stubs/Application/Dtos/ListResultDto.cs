@@ -1,0 +1,9 @@
+// Stand-in for the Ixtetor.Galralin framework, which no registry serves: only what src/ calls.
+namespace Ixtetor.Galralin.Application.Dtos;
+
+/// <summary>
+/// A list of items returned by an application service.
+/// </summary>
+public class ListResultDto<T>
+{
+}
