@@ -9,7 +9,7 @@ namespace Ixtetor.Galralin.Batching.EntityBatches
       this T row,
       string value,
       string status = "Failed")
-      where T : Ixtetor.Galralin.Batching.EntityBatches.IEntityBatchRowOutputDto
+      where T : IEntityBatchRowOutputDto
     {
       if (row is IEntityBatchRowWithStatusDto rowWithStatusDto)
       {
