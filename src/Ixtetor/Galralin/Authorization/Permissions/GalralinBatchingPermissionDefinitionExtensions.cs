@@ -1,5 +1,6 @@
 using System;
 using Ixtetor.Galralin.Batching.Localization;
+using Ixtetor.Galralin.Batching.Permissions;
 using Ixtetor.Galralin.Localization;
 
 namespace Ixtetor.Galralin.Authorization.Permissions;
@@ -16,9 +17,7 @@ public static class GalralinBatchingPermissionDefinitionExtensions
             Action<PermissionDefinition> configurer = null
         )
     {
-        var entityBatchs = Batching.Permissions.GalralinBatchingPermissions.GetEntityBatch();
-
-        foreach (var permission in entityBatchs)
+        foreach (var permission in GalralinBatchingPermissions.GetEntityBatch())
         {
             var perm = parent.AddChild(
                 prefix + "." + permission,
